@@ -1,0 +1,5 @@
+public enum ChooseDisableType
+{
+    Me,
+    Other
+}

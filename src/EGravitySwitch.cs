@@ -1,0 +1,5 @@
+public enum EGravitySwitch
+{
+    On,
+    Off
+}

@@ -1,0 +1,5 @@
+public enum Mode
+{
+    Build,
+    Destroy
+}

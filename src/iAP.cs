@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class iAP : MonoBehaviour 
+{
+	
+	
+	private void buyDurableClicked() 
+    {
+        
+    }
+	
+	private void restoreClicked() 
+    {
+        
+    }
+}
