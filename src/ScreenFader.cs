@@ -38,7 +38,7 @@ public class ScreenFader : MonoBehaviour
 			yield return null;
 		}
 
-		while(gt.color.a >= 0)
+		while(gt.color.a >= 0.05f)
 		{
 			FadeToClear();
 			yield return null;
@@ -52,7 +52,7 @@ public class ScreenFader : MonoBehaviour
 		gt.enabled = true;
 		gt.color = new Color(1, 1, 1, 1);
 
-		while(gt.color.a >= 0)
+		while(gt.color.a >= 0.05f)
 		{
 			FadeToClear();
 			yield return null;
