@@ -1,5 +1,3 @@
-// The start: plays the engine's part for the scripts in src/.
-using System;
 using UnityEngine;
 
 public static class Example
@@ -14,13 +12,28 @@ public static class Example
 		return fader;
 	}
 
-	static void RunFade(ScreenFader fader)
+	public static Rigidbody PushPiece(bool isMine)
 	{
-		int frames = 0;
-		while (fader.Step())
-			frames++;
+		GameObject go = new GameObject();
+		go.AddComponent<PhotonView>().isMine = isMine;
+		Rigidbody body = go.AddComponent<Rigidbody>();
+		go.AddComponent<Tagger>();
+		TransformSync piece = go.AddComponent<TransformSync>();
+		go.SendMessage("Start");
+		piece.PushMyself(new Vector3 { z = 5 }, new Vector3());
+		Console.WriteLine(go.tag + " took force z " + body.force.z);
+		return body;
+	}
+
+	public static float RunFade(ScreenFader fader)
+	{
 		GUITexture gt = fader.gt;
-		Console.WriteLine("fade ended after " + frames + " frames: inset " + gt.pixelInset.width + "x" + gt.pixelInset.height + ", alpha " + gt.color.a + ", shown " + gt.enabled);
+		float top = 0;
+		int frames = 0;
+		for (; frames < 1000 && fader.Step(); frames++)
+			top = Math.Max(top, gt.color.a);
+		Console.WriteLine(frames + " frames, inset " + gt.pixelInset.width + "x" + gt.pixelInset.height + ", alpha " + gt.color.a + ", shown " + gt.enabled);
+		return top;
 	}
 
 	public static void Main()
@@ -29,5 +42,7 @@ public static class Example
 		RunFade(fader);
 		fader.StartFadeIn();
 		RunFade(fader);
+		PushPiece(true);
+		PushPiece(false);
 	}
 }

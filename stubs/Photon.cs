@@ -1,5 +1,5 @@
-// Stand-in for the Photon network client: only the members that the scripts call.
-public class PunRPC : System.Attribute
+// Stand-in for the Photon network client: called members only.
+public class PunRPC : Attribute
 {
 }
 

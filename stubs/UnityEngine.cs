@@ -1,6 +1,5 @@
-// Stand-in for the Unity engine: only the members that the scripts call.
+// Stand-in for the Unity engine: called members only.
 using System.Collections;
-using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine.UI
@@ -16,8 +15,7 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			T component = new T();
-			component.gameObject = this;
+			T component = new T { gameObject = this };
 			components.Add(component);
 			return component;
 		}
@@ -54,7 +52,7 @@ namespace UnityEngine
 			routines.Clear();
 		}
 
-		// One frame: true while a routine is left.
+		// The engine's frame.
 		public bool Step()
 		{
 			routines.RemoveAll(r => !r.MoveNext());
@@ -86,21 +84,21 @@ namespace UnityEngine
 
 	public struct Color
 	{
-		public float r, g, b, a;
+		public float a;
 
 		public Color(float r, float g, float b, float a)
 		{
-			this.r = r; this.g = g; this.b = b; this.a = a;
+			this.a = a;
 		}
 	}
 
 	public struct Rect
 	{
-		public float x, y, width, height;
+		public float width, height;
 
 		public Rect(float x, float y, float width, float height)
 		{
-			this.x = x; this.y = y; this.width = width; this.height = height;
+			this.width = width; this.height = height;
 		}
 	}
 
@@ -118,7 +116,7 @@ namespace UnityEngine
 	{
 		public static float Lerp(float a, float b, float t)
 		{
-			return a + (b - a) * System.Math.Clamp(t, 0f, 1f);
+			return a + (b - a) * Math.Clamp(t, 0f, 1f);
 		}
 	}
 }

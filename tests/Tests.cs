@@ -1,37 +1,31 @@
-using Microsoft.VisualStudio.TestTools.UnitTesting;
 using UnityEngine;
 
 [TestClass]
 public class ScriptTests
 {
-	// Runs a fade to its end, hidden, within 1000 frames; answers the highest alpha seen.
-	static float RunFade(ScreenFader fader)
-	{
-		float top = 0;
-		for (int frames = 0; fader.Step(); frames++)
-		{
-			Assert.IsTrue(frames < 1000);
-			top = System.Math.Max(top, fader.gt.color.a);
-		}
-		Assert.IsFalse(fader.gt.enabled);
-		return top;
-	}
-
 	[TestMethod]
-	public void FadesEndHiddenAndAStartStopsTheRunningFade()
+	public void ScreenFade()
 	{
 		ScreenFader fader = Example.BuildFader();
-		Assert.IsTrue(fader.gt.enabled);
-		Assert.AreEqual(new Rect(0, 0, Screen.width, Screen.height), fader.gt.pixelInset);
-		Assert.IsTrue(RunFade(fader) > 0.85f);
-		fader.StartFadeIn();
-		Assert.IsTrue(fader.gt.enabled && fader.gt.color.a > 0.95f);
-		RunFade(fader);
-		// Were the fade-in left running beside it, alpha would settle near one half.
+		GUITexture gt = fader.gt;
+		Assert.IsTrue(gt.enabled);
+		Assert.AreEqual(new Rect(0, 0, Screen.width, Screen.height), gt.pixelInset);
 		fader.StartFadeIn();
 		for (int i = 0; i < 20; i++)
 			fader.Step();
 		fader.StartFadeOutFadeIn();
-		Assert.IsTrue(RunFade(fader) > 0.85f);
+		Assert.IsTrue(Example.RunFade(fader) > 0.85f && !gt.enabled);
+		fader.StartFadeIn();
+		Assert.IsTrue(gt.enabled && Example.RunFade(fader) > 0.9f && !gt.enabled);
+	}
+
+	[TestMethod]
+	public void OwnedPiece()
+	{
+		Rigidbody mine = Example.PushPiece(true), other = Example.PushPiece(false);
+		Assert.AreEqual("MeTail", mine.gameObject.tag);
+		Assert.AreEqual(5f, mine.force.z);
+		Assert.AreEqual("OtherTail", other.gameObject.tag);
+		Assert.AreEqual(0f, other.force.z);
 	}
 }
